@@ -16,4 +16,14 @@ internal sealed class EnumHolder : ValueNode
 		}
 		this.value = value;
 	}
+
+	public Enum ady()
+	{
+		return this.value;
+	}
+
+	public override ValueKind GetKind()
+	{
+		return ValueKind.Enum;
+	}
 }

@@ -1,0 +1,22 @@
+/// <summary>
+/// Holds a 16-bit signed integer.
+/// </summary>
+internal sealed class Int16Value : ValueNode
+{
+    private short value;
+
+    public short gg()
+    {
+        return this.value;
+    }
+
+    public void gg(short value)
+    {
+        this.value = value;
+    }
+
+    public override ValueKind GetKind()
+    {
+        return ValueKind.Int16;
+    }
+}

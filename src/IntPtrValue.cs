@@ -1,0 +1,24 @@
+using System;
+
+/// <summary>
+/// Holds a pointer-sized integer.
+/// </summary>
+internal sealed class IntPtrValue : ValueNode
+{
+    private IntPtr value;
+
+    public IntPtr xz()
+    {
+        return this.value;
+    }
+
+    public void xz(IntPtr value)
+    {
+        this.value = value;
+    }
+
+    public override ValueKind GetKind()
+    {
+        return ValueKind.IntPtr;
+    }
+}
