@@ -6,7 +6,7 @@ internal static class ArrayComparer
     /// <summary>
     /// True when both paths have the same length and the same index at each position.
     /// </summary>
-    public static bool hi(int[] first, int[] second)
+    public static bool AreEqual(int[] first, int[] second)
     {
         if (first.Length != second.Length)
         {

@@ -83,13 +83,14 @@ internal sealed class ArrayValue : ComparableNode
     }
 
     /// <summary>
-    /// Two element nodes match only if they point at the same array instance and ArrayComparer.hi
-    /// accepts the two index paths; equal contents in separate arrays do not count.
+    /// Two element nodes match only if they point at the same array instance and
+    /// ArrayComparer.AreEqual accepts the two index paths; equal contents in separate arrays do
+    /// not count.
     /// </summary>
     public override bool RefersToSame(ComparableNode other)
     {
         // Throws InvalidCastException when other is not an array element node.
         ArrayValue source = (ArrayValue)other;
-        return object.ReferenceEquals(this.Array(), source.Array()) && ArrayComparer.hi(this.Indices(), source.Indices());
+        return object.ReferenceEquals(this.Array(), source.Array()) && ArrayComparer.AreEqual(this.Indices(), source.Indices());
     }
 }

@@ -5,12 +5,12 @@ internal sealed class BoolNode : ValueNode
 {
     private bool value;
 
-    public bool xv()
+    public bool Value()
     {
         return this.value;
     }
 
-    public void xv(bool value)
+    public void Value(bool value)
     {
         this.value = value;
     }

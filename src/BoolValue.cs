@@ -5,12 +5,12 @@ internal sealed class BoolValue : ValueNode
 {
     private bool value;
 
-    public bool bca()
+    public bool Value()
     {
         return this.value;
     }
 
-    public void bca(bool value)
+    public void Value(bool value)
     {
         this.value = value;
     }

@@ -5,12 +5,12 @@ internal sealed class CharValue : ValueNode
 {
     private char value;
 
-    public char go()
+    public char Value()
     {
         return this.value;
     }
 
-    public void go(char value)
+    public void Value(char value)
     {
         this.value = value;
     }

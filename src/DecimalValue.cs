@@ -5,12 +5,12 @@ internal sealed class DecimalValue : ValueNode
 {
     private decimal value;
 
-    public decimal amk()
+    public decimal Value()
     {
         return this.value;
     }
 
-    public void amk(decimal value)
+    public void Value(decimal value)
     {
         this.value = value;
     }

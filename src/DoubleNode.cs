@@ -5,12 +5,12 @@ internal sealed class DoubleNode : ValueNode
 {
     private double value;
 
-    public double atk()
+    public double Value()
     {
         return this.value;
     }
 
-    public void atk(double value)
+    public void Value(double value)
     {
         this.value = value;
     }

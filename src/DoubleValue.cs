@@ -5,12 +5,12 @@ internal sealed class DoubleValue : ValueNode
 {
     private double value;
 
-    public double xx()
+    public double Value()
     {
         return this.value;
     }
 
-    public void xx(double value)
+    public void Value(double value)
     {
         this.value = value;
     }

@@ -5,12 +5,12 @@ internal sealed class DoubleValue2 : ValueNode
 {
     private double value;
 
-    public double axa()
+    public double Value()
     {
         return this.value;
     }
 
-    public void axa(double value)
+    public void Value(double value)
     {
         this.value = value;
     }

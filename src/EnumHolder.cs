@@ -17,7 +17,7 @@ internal sealed class EnumHolder : ValueNode
 		this.value = value;
 	}
 
-	public Enum ady()
+	public Enum Value()
 	{
 		return this.value;
 	}

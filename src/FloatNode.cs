@@ -5,12 +5,12 @@ internal sealed class FloatNode : ValueNode
 {
     private float value;
 
-    public float awy()
+    public float Value()
     {
         return this.value;
     }
 
-    public void awy(float value)
+    public void Value(float value)
     {
         this.value = value;
     }

@@ -5,12 +5,12 @@ internal sealed class Int16Value : ValueNode
 {
     private short value;
 
-    public short gg()
+    public short Value()
     {
         return this.value;
     }
 
-    public void gg(short value)
+    public void Value(short value)
     {
         this.value = value;
     }

@@ -7,12 +7,12 @@ internal sealed class IntPtrValue : ValueNode
 {
     private IntPtr value;
 
-    public IntPtr xz()
+    public IntPtr Value()
     {
         return this.value;
     }
 
-    public void xz(IntPtr value)
+    public void Value(IntPtr value)
     {
         this.value = value;
     }

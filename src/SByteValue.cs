@@ -1,17 +1,16 @@
 /// <summary>
 /// Holds an 8-bit signed integer.
-/// Its getter hides the base GetValue with its own type, so callers get the number unboxed.
 /// </summary>
 internal sealed class SByteValue : ValueNode
 {
     private sbyte value;
 
-    public new sbyte GetValue()
+    public sbyte Value()
     {
         return this.value;
     }
 
-    public void GetValue(sbyte value)
+    public void Value(sbyte value)
     {
         this.value = value;
     }

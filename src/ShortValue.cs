@@ -99,50 +99,50 @@ internal sealed class ShortValue : ValueNode
         {
             // A bool becomes 1 or 0 via Convert.ToByte before widening to short.
             case ValueKind.BoolNode:
-                this.Value((short)Convert.ToByte(((BoolNode)other).xv()));
+                this.Value(Convert.ToByte(((BoolNode)other).Value()));
                 break;
             case ValueKind.Int16:
-                this.Value((short)((Int16Value)other).gg());
+                this.Value(((Int16Value)other).Value());
                 break;
             case ValueKind.SByte:
-                this.Value((short)((SByteValue)other).GetValue());
+                this.Value(((SByteValue)other).Value());
                 break;
             case ValueKind.Short:
                 this.Value(((ShortValue)other).Value());
                 break;
             case ValueKind.Double:
-                this.Value((short)((DoubleValue)other).xx());
+                this.Value((short)((DoubleValue)other).Value());
                 break;
             case ValueKind.Decimal:
-                this.Value((short)((DecimalValue)other).amk());
+                this.Value((short)((DecimalValue)other).Value());
                 break;
             // The enum value goes through Convert.ToInt16, so it throws on overflow rather than
             // wrapping like the casts here.
             case ValueKind.Enum:
-                this.Value(Convert.ToInt16(((EnumHolder)other).ady()));
+                this.Value(Convert.ToInt16(((EnumHolder)other).Value()));
                 break;
             case ValueKind.UShort:
-                this.Value((short)((UShortValue)other).GetValue());
+                this.Value((short)((UShortValue)other).Value());
                 break;
             case ValueKind.Double2:
-                this.Value((short)((DoubleValue2)other).axa());
+                this.Value((short)((DoubleValue2)other).Value());
                 break;
             case ValueKind.Char:
-                this.Value((short)((CharValue)other).go());
+                this.Value((short)((CharValue)other).Value());
                 break;
             case ValueKind.DoubleNode:
-                this.Value((short)((DoubleNode)other).atk());
+                this.Value((short)((DoubleNode)other).Value());
                 break;
             case ValueKind.FloatNode:
-                this.Value((short)((FloatNode)other).awy());
+                this.Value((short)((FloatNode)other).Value());
                 break;
             // The pointer is narrowed to int first; on a 64-bit process this cast can throw
             // OverflowException.
             case ValueKind.IntPtr:
-                this.Value((short)(int)((IntPtrValue)other).xz());
+                this.Value((short)(int)((IntPtrValue)other).Value());
                 break;
             case ValueKind.Bool:
-                this.Value(Convert.ToInt16(((BoolValue)other).bca()));
+                this.Value(Convert.ToInt16(((BoolValue)other).Value()));
                 break;
             // Kinds without a numeric conversion here, such as Method, Object or Array, are
             // rejected.

@@ -27,7 +27,7 @@ public class ValueNodeTests
     {
         ShortValue node = new ShortValue();
         BoolNode flag = new BoolNode();
-        flag.xv(true);
+        flag.Value(true);
         node.Merge(flag);
         Assert.Equal((short)1, node.Value());
 
