@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Windows.Forms;
 
 /// <summary>
@@ -30,59 +29,27 @@ public sealed class SettingsForm : Form
 
     private void HandleLoad(object sender, EventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "L),c0NK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "L),c0NK'![", new object[] { this, sender, e });
     }
 
-    /// <summary>
-    /// Overloaded on FormClosedEventArgs, so the same name serves both the load and the closed
-    /// event.
-    /// </summary>
-    private void HandleLoad(object sender, FormClosedEventArgs e)
+    private void HandleFormClosed(object sender, FormClosedEventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "gb\"MHNK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "gb\"MHNK'![", new object[] { this, sender, e });
     }
 
     private void HandleLoad()
     {
-        object[] args = new object[1];
-        args[0] = this;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "$jDWONK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "$jDWONK'![", new object[] { this });
     }
 
     private void HandleOkClick(object sender, EventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "I1_I\"NK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "I1_I\"NK'![", new object[] { this, sender, e });
     }
 
     private void HandleCancelClick(object sender, EventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, ":_8VINK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), ":_8VINK'![", new object[] { this, sender, e });
     }
 
     /// <summary>
@@ -91,16 +58,11 @@ public sealed class SettingsForm : Form
     /// </summary>
     protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = msg;
-        args[2] = keyData;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
+        object[] args = new object[] { this, msg, keyData };
         try
         {
             // The result is cast to bool, so the routine must return a boxed bool, or this throws.
-            return (bool)invoker.bft(stream, "2(afKNK'![", args);
+            return (bool)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "2(afKNK'![", args);
         }
         finally
         {
@@ -113,35 +75,17 @@ public sealed class SettingsForm : Form
     /// </summary>
     private void HandleFirstTextChanged(object sender, EventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "T+d3FNK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "T+d3FNK'![", new object[] { this, sender, e });
     }
 
     private void HandleSecondTextChanged(object sender, EventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, ".MIf&NK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), ".MIf&NK'![", new object[] { this, sender, e });
     }
 
     private void HandleThirdTextChanged(object sender, EventArgs e)
     {
-        object[] args = new object[3];
-        args[0] = this;
-        args[1] = sender;
-        args[2] = e;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "d1VG\"NK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "d1VG\"NK'![", new object[] { this, sender, e });
     }
 
     /// <summary>
@@ -149,10 +93,7 @@ public sealed class SettingsForm : Form
     /// </summary>
     private bool ValidateInput()
     {
-        object[] args = new object[1];
-        args[0] = this;
-        bool result = (bool)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "cRY!9NK'![", args);
-        return result;
+        return (bool)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "cRY!9NK'![", new object[] { this });
     }
 
     /// <summary>
@@ -161,21 +102,12 @@ public sealed class SettingsForm : Form
     /// </summary>
     protected override void Dispose(bool disposing)
     {
-        object[] args = new object[2];
-        args[0] = this;
-        args[1] = disposing;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "E$UF(NK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "E$UF(NK'![", new object[] { this, disposing });
     }
 
     private void HandleOkClick()
     {
-        object[] args = new object[1];
-        args[0] = this;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, ">R$1KNK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), ">R$1KNK'![", new object[] { this });
     }
 
     /// <summary>
@@ -184,10 +116,6 @@ public sealed class SettingsForm : Form
     /// </summary>
     private void InitializeComponent()
     {
-        object[] args = new object[1];
-        args[0] = this;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "Pm*/.NK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "Pm*/.NK'![", new object[] { this });
     }
 }
