@@ -1,5 +1,3 @@
-using System.IO;
-
 /// <summary>
 /// Holds five counts; HasFirst through HasFifth treat any negative value as "not set", so zero
 /// counts as present.
@@ -22,9 +20,7 @@ internal sealed class Metrics
     /// </summary>
     static Metrics()
     {
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "8`YejNK'![", null);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "8`YejNK'![", null);
     }
 
     public Metrics()
@@ -124,20 +120,12 @@ internal sealed class Metrics
     /// </summary>
     private void Update()
     {
-        object[] args = new object[1];
-        args[0] = this;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "-fp8INK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "-fp8INK'![", new object[] { this });
     }
 
     private void Initialize()
     {
-        object[] args = new object[1];
-        args[0] = this;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "NTH(ZNK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "NTH(ZNK'![", new object[] { this });
     }
 
     /// <summary>
@@ -146,14 +134,6 @@ internal sealed class Metrics
     /// </summary>
     private void Initialize(int first, int second, int third, int fourth)
     {
-        object[] args = new object[5];
-        args[0] = this;
-        args[1] = first;
-        args[2] = second;
-        args[3] = third;
-        args[4] = fourth;
-        Invoker invoker = InvokerProvider.aqo();
-        Stream stream = InvokerProvider.aqp();
-        invoker.bwp(stream, "T]D#lNK'![", args);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "T]D#lNK'![", new object[] { this, first, second, third, fourth });
     }
 }
