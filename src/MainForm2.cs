@@ -253,11 +253,9 @@ public sealed class MainForm2 : Form
 		// msg is copied into the array because a ref parameter cannot be boxed; the finally block
 		// writes back any change, even when the call throws.
 		object[] args = new object[] { this, msg, keyData };
-		Invoker invoker = InvokerProvider.aqo();
-		System.IO.Stream stream = InvokerProvider.aqp();
 		try
 		{
-			return (bool)invoker.bft(stream, "B=X%`NK'![", args);
+			return (bool)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "B=X%`NK'![", args);
 		}
 		finally
 		{
@@ -281,10 +279,7 @@ public sealed class MainForm2 : Form
 	/// </summary>
 	private string FormatValue(decimal value, string pattern)
 	{
-		string text = value.ToString(string.Format(CultureInfo.InvariantCulture, "F{0}", new object[1]
-		{
-			pattern.Length
-		}), CultureInfo.InvariantCulture);
+		string text = value.ToString(string.Format(CultureInfo.InvariantCulture, "F{0}", pattern.Length), CultureInfo.InvariantCulture);
 		// Padding only adds width; longer results are never truncated.
 		while (text.Length < pattern.Length)
 		{
@@ -381,11 +376,9 @@ public sealed class MainForm2 : Form
 		// The ref values are boxed into an array and copied back in finally, so the callee's
 		// assignments reach the caller's fields even if it throws.
 		object[] args = new object[] { firstSelection, input, secondSelection, pattern, selected, auxiliary1, auxiliary2, auxiliary3, display, cell, resolved };
-		Invoker invoker = InvokerProvider.aqo();
-		System.IO.Stream stream = InvokerProvider.aqp();
 		try
 		{
-			invoker.bwp(stream, "Qf*pcNK'![", args);
+			InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "Qf*pcNK'![", args);
 		}
 		finally
 		{
