@@ -4,20 +4,12 @@ internal sealed class LookupHelper
     {
         // The instance is the only argument. The executor picks the operation from the name
         // string, so each string must stay paired with its method.
-        object[] array = new object[]
-        {
-            this
-        };
-        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "9a$K;NK'![", array);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "9a$K;NK'![", new object[] { this });
     }
 
     public void ProcessLabelTwo()
     {
-        object[] array = new object[]
-        {
-            this
-        };
-        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "T)jt5NK'![", array);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "T)jt5NK'![", new object[] { this });
     }
 
     /// <summary>
@@ -432,23 +424,14 @@ internal sealed class LookupHelper
     /// </summary>
     private byte ComputeByte(byte[] a)
     {
-        object[] array = new object[]
-        {
-            this,
-            a
-        };
         // The executor returns object, so this cast unboxes and needs a boxed byte exactly; a
         // boxed int or other numeric type throws InvalidCastException instead of converting.
-        return (byte)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "\"<iedNK'![", array);
+        return (byte)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "\"<iedNK'![", new object[] { this, a });
     }
 
     public void ProcessLabelFour()
     {
-        object[] array = new object[]
-        {
-            this
-        };
-        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "[K)>KNK'![", array);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "[K)>KNK'![", new object[] { this });
     }
 
     /// <summary>
@@ -456,12 +439,7 @@ internal sealed class LookupHelper
     /// </summary>
     public void ProcessFlag(bool a)
     {
-        object[] array = new object[]
-        {
-            this,
-            a
-        };
-        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "V]_\"\\NK'![", array);
+        InvokerProvider.aqo().bwp(InvokerProvider.aqp(), "V]_\"\\NK'![", new object[] { this, a });
     }
 
     /// <summary>
@@ -661,15 +639,9 @@ internal sealed class LookupHelper
     /// </summary>
     private decimal ReadDecimal(int a, byte[] array)
     {
-        object[] array2 = new object[]
-        {
-            this,
-            a,
-            array
-        };
         // Unboxing requires the executor to return a boxed decimal exactly; any other numeric type
         // throws.
-        return (decimal)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "qP]=5NK'![", array2);
+        return (decimal)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "qP]=5NK'![", new object[] { this, a, array });
     }
 
     /// <summary>
@@ -677,13 +649,9 @@ internal sealed class LookupHelper
     /// </summary>
     public static int ConvertByteToInt(byte a)
     {
-        object[] array = new object[]
-        {
-            a
-        };
         // Succeeds only if the executor returns a boxed int; a boxed byte would not widen during
         // unboxing.
-        return (int)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "f;jgjNK'![", array);
+        return (int)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "f;jgjNK'![", new object[] { a });
     }
 
     /// <summary>
@@ -692,11 +660,7 @@ internal sealed class LookupHelper
     /// </summary>
     private static byte[] ConvertShortToBytes(short a)
     {
-        object[] array = new object[]
-        {
-            a
-        };
-        return (byte[])InvokerProvider.aqo().bft(InvokerProvider.aqp(), "@&o3HNK'![", array);
+        return (byte[])InvokerProvider.aqo().bft(InvokerProvider.aqp(), "@&o3HNK'![", new object[] { a });
     }
 
     /// <summary>
@@ -705,13 +669,8 @@ internal sealed class LookupHelper
     /// </summary>
     private static int ReadInt(byte[] a, int num)
     {
-        object[] array = new object[]
-        {
-            a,
-            num
-        };
         // The cast throws NullReferenceException if the executor returns null, since null cannot
         // unbox to int.
-        return (int)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "FfL@\\NK'![", array);
+        return (int)InvokerProvider.aqo().bft(InvokerProvider.aqp(), "FfL@\\NK'![", new object[] { a, num });
     }
 }
